@@ -76,7 +76,12 @@ namespace swl11ut
                         }
                     }
                 }
+                // Each device, the collection and the class hold WMI handles; release them now
+                // rather than at finalization.
+                mo.Dispose();
             }
+            moc.Dispose();
+            mc.Dispose();
             return ret;
         }
 

@@ -7,7 +7,7 @@ using System.IO;
 
 namespace System.Management
 {
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         private readonly string path;
 
@@ -56,9 +56,15 @@ namespace System.Management
             string file = Path.Combine(dir, name);
             return File.Exists(file) ? File.ReadAllText(file).Trim() : null;
         }
+
+        //---------------------------------------------
+        public void Dispose()
+        {
+            // The stand-in holds no native handles, so there is nothing to release.
+        }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
@@ -73,9 +79,15 @@ namespace System.Management
         {
             return objects.GetEnumerator();
         }
+
+        //---------------------------------------------
+        public void Dispose()
+        {
+            // The stand-in holds no native handles, so there is nothing to release.
+        }
     }
 
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         private readonly Dictionary<string, object> properties;
 
@@ -90,6 +102,12 @@ namespace System.Management
         {
             // Property names match without regard to case, as in WMI.
             return properties[propertyName];
+        }
+
+        //---------------------------------------------
+        public void Dispose()
+        {
+            // The stand-in holds no native handles, so there is nothing to release.
         }
     }
 }
