@@ -15,7 +15,6 @@ namespace swl11ut
             // Returns a 32-character lowercase hex MD5 digest. The prefix "100" and the Shift_JIS
             // encoding are both part of the hashed bytes, so changing either changes every hash
             // and breaks comparison with previously stored values.
-            string HashText;
             MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
             Encoding enc = Encoding.GetEncoding("shift_jis");
             byte[] bs = md5.ComputeHash(enc.GetBytes("100" + strData));
@@ -29,9 +28,8 @@ namespace swl11ut
                 // 32.
                 result.Append(b.ToString("x2"));
             }
-            HashText = result.ToString();
 
-            return HashText;
+            return result.ToString();
         }
 
         //---------------------------------------------
