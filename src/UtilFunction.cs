@@ -39,8 +39,7 @@ namespace swl11ut
 
             // Queries every Plug and Play device through WMI; this can be slow and throws if WMI
             // is unavailable.
-            ManagementClass mc =
-    new ManagementClass("Win32_PnPEntity");
+            ManagementClass mc = new ManagementClass("Win32_PnPEntity");
 
             ManagementObjectCollection moc = mc.GetInstances();
 
@@ -49,14 +48,14 @@ namespace swl11ut
             // "USB\VID_28C3&PID_0B01" anywhere in the device ID, case-insensitively.
             regx[0] = @"USB\\VID_28C3&PID_0B01";
             int i;
-            object obj1 = new object();
-            object obj_deviceid = new object();
+            object obj_name;
+            object obj_deviceid;
             foreach (ManagementObject mo in moc)
             {
-                obj1 = mo.GetPropertyValue("Name");
+                obj_name = mo.GetPropertyValue("Name");
                 obj_deviceid = mo.GetPropertyValue("deviceid");
                 // Devices without a Name or a device ID are skipped rather than failing the scan.
-                if (obj1 != null && obj_deviceid != null)
+                if (obj_name != null && obj_deviceid != null)
                 {
                     if (obj_deviceid.ToString().StartsWith("USB"))
                     {
@@ -69,7 +68,7 @@ namespace swl11ut
                             // unit was found.
                             if (0 < Matches.Count)
                             {
-                                ret.Add(obj1.ToString());
+                                ret.Add(obj_name.ToString());
                             }
                         }
                     }
